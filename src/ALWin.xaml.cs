@@ -20,6 +20,7 @@ namespace SchoolBag
         public ALWin()
         {
             InitializeComponent();
+            ReadAndUpdate(CurrentDay);
         }
         private void Clean()
         {

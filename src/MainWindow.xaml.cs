@@ -34,6 +34,7 @@ namespace SchoolBag
         public MainWindow()
         {
             InitializeComponent();
+            ReadAndUpdate(CurrentDay);
         }
         /// <summary>
         /// A null or unknown code matches no case, so the captions stay as written in the XAML.
