@@ -77,7 +77,8 @@ namespace SchoolBag
             }
         }
         /// <summary>
-        /// Only the two top buttons are translated. Each width is set together with its caption.
+        /// The two top buttons and the three Options tab headers are translated. Each width is set
+        /// together with its caption.
         /// </summary>
         private void ChangeLang(Localization localization)
         {
@@ -85,6 +86,9 @@ namespace SchoolBag
             BaddLessons.Width = localization.MBALwidth;
             Boptions.Content = localization.MBoptions;
             Boptions.Width = localization.MBoptionsWidth;
+            options.TIswitchLanguage.Header = localization.OTIswitchLanguage;
+            options.TIhelp.Header = localization.OTIHelp;
+            options.TIinfo.Header = localization.OTIInfo;
         }
         /// <summary>
         /// The main window only reads the day files and never writes them. Edits made in the editor
@@ -172,6 +176,7 @@ namespace SchoolBag
             // and Language null.
             actlog = JsonConvert.DeserializeObject<Actlog>(File.ReadAllText(Environment.CurrentDirectory + @"\ActLog.json"));
             Global.AppWasStarted = actlog.AppWasStarted;
+            Global.Language = actlog.Language;
             LanguageAppUpdate(actlog.Language);
             // The hint appears only while the stored start count is 0.
             if (actlog.AppWasStarted==0)

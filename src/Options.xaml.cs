@@ -12,8 +12,8 @@ namespace SchoolBag
     {
         public readonly String HelpYtSource = "https://www.youtube.com/channel/HelpChannelExample";
         /// <summary>
-        /// Set once a language different from Global.Language is picked. Nothing shown resets it,
-        /// so it stays true for the rest of the run.
+        /// Set once a language different from Global.Language is picked. OK resets it once it has
+        /// applied the change.
         /// </summary>
         public Boolean LC =false;
         public Options()
@@ -21,9 +21,9 @@ namespace SchoolBag
             InitializeComponent();
         }
         /// <summary>
-        /// The comparison must come before the assignment. Global.Language is only set here and
-        /// starts null in each run, so the first pick counts as a change even if it matches the
-        /// captions already shown.
+        /// The comparison must come before the assignment. Global.Language starts as the language
+        /// stored in ActLog.json (null on a first start), so only a pick that differs from it
+        /// counts as a change.
         /// </summary>
         void SetLang(string Lang)
         {
@@ -95,6 +95,8 @@ namespace SchoolBag
             // Index 0 is Switch Language, whose controls are the ones visible by default in the
             // XAML.
             TCmain.SelectedIndex = 0;
+            if (Global.Language != null)
+                TBcl.Text = Global.Language;
         }
         void BHelpYt_Click(object sender, RoutedEventArgs e)
         {
@@ -155,6 +157,8 @@ namespace SchoolBag
                 MessageBoxButton.OK,
                 MessageBoxImage.Information);
                 Global.SL = true;
+                LC = false;
+                BOK.Content = "OK";
             }
             Hide();
             Global.OptionsWin = false;
