@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System.ComponentModel;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
@@ -154,6 +155,14 @@ namespace SchoolBag
             Global.ALWin = false;
             Hide();
             SaveAll(CurrentDay);
+        }
+        /// <summary>
+        /// The title bar's close button acts as OK, so this instance stays alive for MainWindow.
+        /// </summary>
+        void ALWin1_Closing(object sender, CancelEventArgs e)
+        {
+            e.Cancel = true;
+            BOK_Click(sender, null);
         }
     }
 }

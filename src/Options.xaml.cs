@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows;
 using System.Windows.Input;
@@ -162,6 +163,14 @@ namespace SchoolBag
             }
             Hide();
             Global.OptionsWin = false;
+        }
+        /// <summary>
+        /// The title bar's close button acts as OK, so this instance stays alive for MainWindow.
+        /// </summary>
+        void OptionsWin_Closing(object sender, CancelEventArgs e)
+        {
+            e.Cancel = true;
+            BOK_Click(sender, null);
         }
     }
 }
