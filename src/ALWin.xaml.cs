@@ -61,31 +61,15 @@ namespace SchoolBag
             switch (currentDay)
             {
                 case 1:
-                    {
-                        string DAY = "Monday";
-                        return DAY;
-                    }
+                    return "Monday";
                 case 2:
-                    {
-                        string DAY = "Tuesday";
-                        return DAY;
-                    }
+                    return "Tuesday";
                 case 3:
-                    {
-                        string DAY = "Wednesday";
-                        return DAY;
-                    }
+                    return "Wednesday";
                 case 4:
-                    {
-
-                        string DAY = "Thursday";
-                        return DAY;
-                    }
+                    return "Thursday";
                 case 5:
-                    {
-                        string DAY = "Friday";
-                        return DAY;
-                    }
+                    return "Friday";
                 default:
                     return "";
             }

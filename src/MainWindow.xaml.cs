@@ -136,31 +136,15 @@ namespace SchoolBag
             switch (currentDay)
             {
                 case 1:
-                    {
-                        string DAY = "Monday";
-                        return DAY;
-                    }
+                    return "Monday";
                 case 2:
-                    {
-                        string DAY = "Tuesday";
-                        return DAY;
-                    }
+                    return "Tuesday";
                 case 3:
-                    {
-                        string DAY = "Wednesday";
-                        return DAY;
-                    }
+                    return "Wednesday";
                 case 4:
-                    {
-
-                        string DAY = "Thursday";
-                        return DAY;
-                    }
+                    return "Thursday";
                 case 5:
-                    {
-                        string DAY = "Friday";
-                        return DAY;
-                    }
+                    return "Friday";
                 default:
                     return "";
             }
@@ -181,7 +165,7 @@ namespace SchoolBag
             // The hint appears only while the stored start count is 0.
             if (actlog.AppWasStarted==0)
             {
-                var res = MessageBox.Show(
+                MessageBox.Show(
                 "Want to choose a language? Just click to the right of the 'Settings' button",
                 "SchoolBag Guide",
                 MessageBoxButton.OK,

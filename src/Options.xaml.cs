@@ -152,7 +152,7 @@ namespace SchoolBag
             if (LC == true)
             {
 
-                var res = MessageBox.Show(
+                MessageBox.Show(
                 "Language Changed in some time...",
                 "SchoolBag",
                 MessageBoxButton.OK,
